@@ -28,5 +28,7 @@ namespace NorvoRa
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809362)]
 		public extern virtual void ClearError();
+
+		public virtual extern event __xnErrors_OnErrorEventHandler OnError;
 	}
 }

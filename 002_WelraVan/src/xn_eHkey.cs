@@ -1,0 +1,10 @@
+namespace WelraVan
+{
+    public enum xn_eHkey
+    {
+        HKEY_CLASSES_ROOT = unchecked((int) 0x80000000),
+        HKEY_CURRENT_USER = unchecked((int) 0x80000001),
+        HKEY_LOCAL_MACHINE = unchecked((int) 0x80000002),
+        HKEY_USERS = unchecked((int) 0x80000003)
+    }
+}
