@@ -65,17 +65,13 @@ namespace ComServers
 
         public string xnGetInteger(object vNumber)
         {
-            string text = Convert.ToString(vNumber, CultureInfo.CurrentCulture);
-            int separator = text.IndexOf(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, StringComparison.Ordinal);
-            return separator < 0 ? text : text.Substring(0, separator);
+            return SplitAtDecimalSeparator(vNumber)[0];
         }
 
         public string xnGetDecimal(object vNumber)
         {
-            string text = Convert.ToString(vNumber, CultureInfo.CurrentCulture);
-            string decimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            int separator = text.IndexOf(decimalSeparator, StringComparison.Ordinal);
-            return separator < 0 ? "" : text.Substring(separator + decimalSeparator.Length);
+            string[] parts = SplitAtDecimalSeparator(vNumber);
+            return parts.Length > 1 ? parts[1] : "";
         }
 
         public double xnTruncDecimal(double dNumber, ref short iDecimals)
@@ -140,6 +136,13 @@ namespace ComServers
         public int xnRoundUp(double dNumber)
         {
             return (int)Math.Ceiling(dNumber);
+        }
+
+        // The number's text in the current culture, cut at its decimal separator.
+        private static string[] SplitAtDecimalSeparator(object vNumber)
+        {
+            string text = Convert.ToString(vNumber, CultureInfo.CurrentCulture);
+            return text.Split(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, 2);
         }
 
         private static double Discounts(double dSconto1, double dSconto2, double dSconto3)
