@@ -55,7 +55,14 @@ namespace ComServers
 
         public string xnGetIpAddress()
         {
-            return FirstIPv4(Dns.GetHostAddresses(Dns.GetHostName()), false) ?? "127.0.0.1";
+            try
+            {
+                return FirstIPv4(Dns.GetHostAddresses(Dns.GetHostName()), false) ?? "127.0.0.1";
+            }
+            catch (SocketException)
+            {
+                return "127.0.0.1";
+            }
         }
 
         public string xnGetUserName()

@@ -138,10 +138,11 @@ namespace ComServers
             return (int)Math.Ceiling(dNumber);
         }
 
-        // The number's text in the current culture, cut at its decimal separator.
+        // The number's text in the current culture, cut at its decimal separator; a floating-point number is
+        // written through decimal, without an exponent and with the digits that its rounding keeps.
         private static string[] SplitAtDecimalSeparator(object vNumber)
         {
-            string text = Convert.ToString(vNumber, CultureInfo.CurrentCulture);
+            string text = Convert.ToString(vNumber is double || vNumber is float ? Convert.ToDecimal(vNumber) : vNumber, CultureInfo.CurrentCulture);
             return text.Split(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, 2);
         }
 

@@ -19,6 +19,8 @@ namespace Interop.Tests
                 Assert.Equal("1.234.567,89", this.numbers.xnFormatNumber(1234567.885, true, false, 2));
                 Assert.Equal("1234,5", this.numbers.xnFormatNumber(1234.5));
                 Assert.Equal(("1234", "56", ""), (this.numbers.xnGetInteger(1234.56), this.numbers.xnGetDecimal(1234.56), this.numbers.xnGetDecimal(12)));
+                // A computed double is read with the digits its rounding keeps, and a small one without an exponent.
+                Assert.Equal(("3,3", "0", "00001"), (this.numbers.xnFormatNumber(1.1 * 3), this.numbers.xnGetInteger(0.00001), this.numbers.xnGetDecimal(0.00001)));
             }
             finally
             {
