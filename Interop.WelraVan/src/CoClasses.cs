@@ -1,6 +1,6 @@
 namespace WelraVan {
     /// <summary>
-    /// WelraVan_Class declaration of COM class
+    /// xnProcessesClass declaration of COM class
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("6CC406F3-9643-4218-8252-6789AB4F6AE9")]
@@ -16,7 +16,7 @@ namespace WelraVan {
         public virtual extern string xnWhoCreatedMe();
     }
     /// <summary>
-    /// WelraVan_Class declaration of COM class
+    /// xnServicesClass declaration of COM class
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("E9CA70CE-1BCB-4CF4-8435-44DF524AEA0A")]
@@ -44,7 +44,7 @@ namespace WelraVan {
         public virtual extern bool xnSendToService([System.Runtime.InteropServices.In] xn_eServiceActions Action, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string sServiceName, [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string sComputerName = "");
     }
     /// <summary>
-    /// WelraVan_Class declaration of COM class
+    /// xnNumbersClass declaration of COM class
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("77E25931-7B7D-494A-9A74-95C6E23E22D5")]
@@ -185,7 +185,7 @@ namespace WelraVan {
         public virtual extern int xnRoundUp([System.Runtime.InteropServices.In] double dNumber);
     }
     /// <summary>
-    /// WelraVan_Class declaration of COM class
+    /// xnNetworkClass declaration of COM class
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("8179D693-C9B0-4FF5-9EEB-4091594D9249")]
@@ -302,7 +302,7 @@ namespace WelraVan {
         public virtual extern string xnURLEncode([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string sText);
     }
     /// <summary>
-    /// WelraVan_Class declaration of COM class
+    /// xnRegistryClass declaration of COM class
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("9F12EAE0-EF2B-4EBF-BCE5-AFA06BE04E4F")]
