@@ -4,7 +4,7 @@ namespace WelraVan {
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("6CC406F3-9643-4218-8252-6789AB4F6AE9")]
-    [System.Runtime.InteropServices.TypeLibType (2)]
+    [System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xnProcessesClass : _xnProcesses, xnProcesses {
         /// <summary>
@@ -20,7 +20,7 @@ namespace WelraVan {
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("E9CA70CE-1BCB-4CF4-8435-44DF524AEA0A")]
-    [System.Runtime.InteropServices.TypeLibType (11)]
+    [System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xnServicesClass : _xnServices, xnServices {
         /// <summary>
@@ -48,7 +48,7 @@ namespace WelraVan {
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("77E25931-7B7D-494A-9A74-95C6E23E22D5")]
-    [System.Runtime.InteropServices.TypeLibType (11)]
+    [System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xnNumbersClass : _xnNumbers, xnNumbers {
         /// <summary>
@@ -189,7 +189,7 @@ namespace WelraVan {
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("8179D693-C9B0-4FF5-9EEB-4091594D9249")]
-    [System.Runtime.InteropServices.TypeLibType (11)]
+    [System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xnNetworkClass : _xnNetwork, xnNetwork {
         /// <summary>
@@ -306,7 +306,7 @@ namespace WelraVan {
     /// </summary>
     [System.Runtime.InteropServices.ComImport ()]
     [System.Runtime.InteropServices.Guid ("9F12EAE0-EF2B-4EBF-BCE5-AFA06BE04E4F")]
-    [System.Runtime.InteropServices.TypeLibType (11)]
+    [System.Runtime.InteropServices.TypeLibType (System.Runtime.InteropServices.TypeLibTypeFlags.FAppObject | System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FPreDeclId)]
     [System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class xnRegistryClass : _xnRegistry, xnRegistry {
         /// <summary>

@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("E973302D-376F-4F91-B986-B2A227B817BA"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("E973302D-376F-4F91-B986-B2A227B817BA"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface _xnGuiXP
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]

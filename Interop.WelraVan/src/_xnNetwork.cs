@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("2AF70994-4A93-422C-B49D-3AACCA02BF9C"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("2AF70994-4A93-422C-B49D-3AACCA02BF9C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface _xnNetwork
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]

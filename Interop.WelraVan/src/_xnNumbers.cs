@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("68D26B57-7CBE-48D2-A193-B6D8304438D2"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("68D26B57-7CBE-48D2-A193-B6D8304438D2"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface _xnNumbers
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("5A40AF6C-F15A-486F-AB49-B7A1D11F2EEA"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("5A40AF6C-F15A-486F-AB49-B7A1D11F2EEA"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface _xnRegistry
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]

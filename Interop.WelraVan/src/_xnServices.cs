@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("A3208B8C-F4C7-425A-BFED-85A2EEA2A9B3"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("A3208B8C-F4C7-425A-BFED-85A2EEA2A9B3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface _xnServices
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]
