@@ -16,28 +16,8 @@ namespace NorvoRa
 
         private void Init()
         {
-            IConnectionPoint result = null;
-            Guid guid = new Guid(new byte[]
-            {
-                29,
-                121,
-                53,
-                156,
-                0,
-                50,
-                187,
-                77,
-                183,
-                143,
-                23,
-                154,
-                115,
-                182,
-                104,
-                142
-            });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out result);
-            this.m_ConnectionPoint = (IConnectionPoint)result;
+            Guid guid = typeof(__xnErrors).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -593,12 +593,8 @@ namespace WelraVan
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-			Guid guidLcl;
-
-			guidLcl = new Guid(new byte[0x0010] { 176, 174, 179, 180, 236, 198, 195, 70, 167, 92, 167, 209, 182, 71, 199, 109 });
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref guidLcl, out connectionPoint);
-			this.m_ConnectionPoint = connectionPoint;
+			Guid guid = typeof(__xnDialogs).GUID;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 			return;
 		}
@@ -715,12 +711,8 @@ namespace WelraVan
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-			Guid guidLcl;
-
-			guidLcl = new Guid(new byte[0x0010] { 142, 158, 196, 15, 40, 136, 62, 71, 177, 101, 101, 61, 140, 100, 170, 191 });
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref guidLcl, out connectionPoint);
-			this.m_ConnectionPoint = connectionPoint;
+			Guid guid = typeof(__xnTimer).GUID;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 			return;
 		}
