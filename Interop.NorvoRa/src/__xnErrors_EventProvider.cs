@@ -31,9 +31,7 @@ namespace NorvoRa
                     this.Init();
                 }
                 __xnErrors_SinkHelper sinkHelper = new __xnErrors_SinkHelper();
-                int dwCookie = 0;
-                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnErrorDelegate = value;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }

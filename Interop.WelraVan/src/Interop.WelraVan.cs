@@ -112,8 +112,7 @@ namespace WelraVan
 
 		public void add_WMCommand(__xnDialogs_WMCommandEventHandler handler)
 		{
-			WelraVan.__xnDialogs_SinkHelper sinkHelper;
-			int cookie;
+			__xnDialogs_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -123,9 +122,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnDialogs_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_WMCommandDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -179,8 +176,7 @@ namespace WelraVan
 
 		public void add_InitDialog(__xnDialogs_InitDialogEventHandler handler)
 		{
-			WelraVan.__xnDialogs_SinkHelper sinkHelper;
-			int cookie;
+			__xnDialogs_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -190,9 +186,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnDialogs_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_InitDialogDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -246,8 +240,7 @@ namespace WelraVan
 
 		public void add_FileChange(__xnDialogs_FileChangeEventHandler handler)
 		{
-			WelraVan.__xnDialogs_SinkHelper sinkHelper;
-			int cookie;
+			__xnDialogs_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -257,9 +250,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnDialogs_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_FileChangeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -313,8 +304,7 @@ namespace WelraVan
 
 		public void add_FolderChange(__xnDialogs_FolderChangeEventHandler handler)
 		{
-			WelraVan.__xnDialogs_SinkHelper sinkHelper;
-			int cookie;
+			__xnDialogs_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -324,9 +314,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnDialogs_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_FolderChangeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -380,8 +368,7 @@ namespace WelraVan
 
 		public void add_DialogOK(__xnDialogs_DialogOKEventHandler handler)
 		{
-			WelraVan.__xnDialogs_SinkHelper sinkHelper;
-			int cookie;
+			__xnDialogs_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -391,9 +378,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnDialogs_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DialogOKDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -447,8 +432,7 @@ namespace WelraVan
 
 		public void add_TypeChange(__xnDialogs_TypeChangeEventHandler handler)
 		{
-			WelraVan.__xnDialogs_SinkHelper sinkHelper;
-			int cookie;
+			__xnDialogs_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -458,9 +442,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnDialogs_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_TypeChangeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -514,8 +496,7 @@ namespace WelraVan
 
 		public void add_DialogClose(__xnDialogs_DialogCloseEventHandler handler)
 		{
-			WelraVan.__xnDialogs_SinkHelper sinkHelper;
-			int cookie;
+			__xnDialogs_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -525,9 +506,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnDialogs_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DialogCloseDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -632,8 +611,7 @@ namespace WelraVan
 
 		public void add_OnTimer(__xnTimer_OnTimerEventHandler handler)
 		{
-			WelraVan.__xnTimer_SinkHelper sinkHelper;
-			int cookie;
+			__xnTimer_SinkHelper sinkHelper;
 
 			Monitor.Enter(this);
 			try
@@ -643,9 +621,7 @@ namespace WelraVan
 					this.Init();
 				}
 				sinkHelper = new __xnTimer_SinkHelper();
-				cookie = 0;
-				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnTimerDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
