@@ -22,72 +22,58 @@ namespace WelraVan
 
 		public void WMCommand(int hDlg, ref int wParam, ref int lParam)
 		{
-			if ((m_WMCommandDelegate != null))
+			if (m_WMCommandDelegate != null)
 			{
 				m_WMCommandDelegate(hDlg, ref wParam, ref lParam);
-				return;
 			}
-			return;
 		}
 
 		public void InitDialog(int hDlg)
 		{
-			if ((m_InitDialogDelegate != null))
+			if (m_InitDialogDelegate != null)
 			{
 				m_InitDialogDelegate(hDlg);
-				return;
 			}
-			return;
 		}
 
 		public void FileChange(int hDlg)
 		{
-			if ((m_FileChangeDelegate != null))
+			if (m_FileChangeDelegate != null)
 			{
 				m_FileChangeDelegate(hDlg);
-				return;
 			}
-			return;
 		}
 
 		public void FolderChange(int hDlg)
 		{
-			if ((m_FolderChangeDelegate != null))
+			if (m_FolderChangeDelegate != null)
 			{
 				m_FolderChangeDelegate(hDlg);
-				return;
 			}
-			return;
 		}
 
 		public void DialogOK(ref bool bCancel)
 		{
-			if ((m_DialogOKDelegate != null))
+			if (m_DialogOKDelegate != null)
 			{
 				m_DialogOKDelegate(ref bCancel);
-				return;
 			}
-			return;
 		}
 
 		public void TypeChange(int hDlg)
 		{
-			if ((m_TypeChangeDelegate != null))
+			if (m_TypeChangeDelegate != null)
 			{
 				m_TypeChangeDelegate(hDlg);
-				return;
 			}
-			return;
 		}
 
 		public void DialogClose()
 		{
-			if ((m_DialogCloseDelegate != null))
+			if (m_DialogCloseDelegate != null)
 			{
 				m_DialogCloseDelegate();
-				return;
 			}
-			return;
 		}
 
 		internal __xnDialogs_SinkHelper()
@@ -100,7 +86,6 @@ namespace WelraVan
 			this.m_DialogOKDelegate = null;
 			this.m_TypeChangeDelegate = null;
 			this.m_DialogCloseDelegate = null;
-			return;
 		}
 	}
 
@@ -130,7 +115,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_WMCommand(__xnDialogs_WMCommandEventHandler handler)
@@ -194,7 +178,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_InitDialog(__xnDialogs_InitDialogEventHandler handler)
@@ -258,7 +241,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_FileChange(__xnDialogs_FileChangeEventHandler handler)
@@ -322,7 +304,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler handler)
@@ -386,7 +367,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_DialogOK(__xnDialogs_DialogOKEventHandler handler)
@@ -450,7 +430,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler handler)
@@ -514,7 +493,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler handler)
@@ -561,7 +539,6 @@ namespace WelraVan
 		public __xnDialogs_EventProvider(System.Object TheContainer)
 		{
 			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)TheContainer;
-			return;
 		}
 
 		public void Dispose()
@@ -575,7 +552,6 @@ namespace WelraVan
 			Guid guid = typeof(__xnDialogs).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
-			return;
 		}
 	}
 
@@ -587,19 +563,16 @@ namespace WelraVan
 
 		public void OnTimer()
 		{
-			if ((m_OnTimerDelegate != null))
+			if (m_OnTimerDelegate != null)
 			{
 				m_OnTimerDelegate();
-				return;
 			}
-			return;
 		}
 
 		internal __xnTimer_SinkHelper()
 		{
 			this.m_dwCookie = 0;
 			this.m_OnTimerDelegate = null;
-			return;
 		}
 	}
 
@@ -629,7 +602,6 @@ namespace WelraVan
 			{
 				Monitor.Exit(this);
 			}
-			return;
 		}
 
 		public void remove_OnTimer(__xnTimer_OnTimerEventHandler handler)
@@ -676,7 +648,6 @@ namespace WelraVan
 		public __xnTimer_EventProvider(System.Object TheContainer)
 		{
 			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)TheContainer;
-			return;
 		}
 
 		public void Dispose()
@@ -690,7 +661,6 @@ namespace WelraVan
 			Guid guid = typeof(__xnTimer).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
-			return;
 		}
 	}
 
