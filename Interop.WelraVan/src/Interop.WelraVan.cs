@@ -536,9 +536,9 @@ namespace WelraVan
 			}
 		}
 
-		public __xnDialogs_EventProvider(System.Object TheContainer)
+		public __xnDialogs_EventProvider(object container)
 		{
-			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)TheContainer;
+			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
 		public void Dispose()
@@ -645,9 +645,9 @@ namespace WelraVan
 			}
 		}
 
-		public __xnTimer_EventProvider(System.Object TheContainer)
+		public __xnTimer_EventProvider(object container)
 		{
-			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)TheContainer;
+			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
 		}
 
 		public void Dispose()
