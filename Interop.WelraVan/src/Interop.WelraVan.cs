@@ -1,5 +1,3 @@
-#pragma warning disable
-
 namespace WelraVan
 {
 	using System;
@@ -764,5 +762,3 @@ namespace WelraVan
 	}
 
 }
-
-#pragma warning restore

@@ -1,5 +1,3 @@
-#pragma warning disable
-
 namespace WelraVan
 {
 	using System;
@@ -74,5 +72,3 @@ namespace WelraVan
 		}
 	}
 }
-
-#pragma warning restore

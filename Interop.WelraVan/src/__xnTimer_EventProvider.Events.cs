@@ -1,5 +1,3 @@
-#pragma warning disable
-
 namespace WelraVan
 {
 	using System;
@@ -38,5 +36,3 @@ namespace WelraVan
 		}
 	}
 }
-
-#pragma warning restore
